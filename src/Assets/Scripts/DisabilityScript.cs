@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public static class DisabilityScript
+{
+    public static bool disability = false;
+}
